@@ -1,0 +1,15 @@
+namespace Quavivel.VeggieMatch
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "12.2.4.160")]
+    public partial class Resource
+    {
+        public partial class Style
+        {
+            static Style()
+            {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            private Style() { }
+        }
+    }
+}
