@@ -81,8 +81,8 @@ namespace Quavivel.PasswordGenerator
 						// supplied by MainActivity.
 						var offset = ((MainActivity)this.Activity).GetToastVerticalOffset();
 
-						var toastLayout = LayoutInflater.Inflate(Resource.Layout.custom_toast, _view.FindViewById<ViewGroup>(Resource.Id.toast_layout_root));
-						toastLayout.FindViewById<TextView>(Resource.Id.text).Text = GetString(Resource.String.settingsSaved);
+						var toastLayout = LayoutInflater.Inflate(Resource.Layout.custom_toast, _view.FindViewById<ViewGroup>(Resource.Id.toastLayout));
+						toastLayout.FindViewById<TextView>(Resource.Id.textToast).Text = GetString(Resource.String.settingsSaved);
 						toastLayout.SetBackgroundColor(Color.SeaGreen);
 
 						var toast = new Toast(this.Context);

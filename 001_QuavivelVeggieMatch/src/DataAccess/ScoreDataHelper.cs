@@ -1,3 +1,4 @@
+using Quavivel.PasswordGenerator.Exceptions;
 using Quavivel.VeggieMatch.Helpers;
 using Quavivel.VeggieMatch.Model;
 using System;

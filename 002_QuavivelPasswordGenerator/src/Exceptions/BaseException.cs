@@ -1,4 +1,5 @@
 using System;
+using Quavivel.VeggieMatch.Helpers;
 
 namespace Quavivel.PasswordGenerator.Exceptions
 {

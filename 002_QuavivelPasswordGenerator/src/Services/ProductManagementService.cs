@@ -1,0 +1,310 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Android.BillingClient.Api;
+
+namespace Quavivel.PasswordGenerator.Services
+{
+	/// <summary>
+	/// Lists, buys and restores the app's in-app products through Google Play Billing, and lists
+	/// the maker's free apps. ListOfProducts and ListOfFreeProducts are the same two lists for the
+	/// service's life and are filled in place, because PurchaseActivity's adapters hold them.
+	/// </summary>
+	public class ProductManagementService
+	{
+		internal const string NoAdsProductId = "noads";
+
+		private static readonly string[] _inAppProductIds = { NoAdsProductId };
+
+		private readonly object _lock = new object();
+		private readonly List<Product> _listOfProducts = new List<Product>();
+		private readonly List<Product> _listOfFreeProducts = new List<Product>();
+		private readonly Dictionary<string, ProductDetails> _productDetails = new Dictionary<string, ProductDetails>();
+
+		private BillingClient _billingClient;
+		// Kept from StartAsync to StopAsync only: a purchase is launched from it.
+		private Activity _activity;
+
+		public static ProductManagementService Instance { get; } = new ProductManagementService();
+
+		private ProductManagementService()
+		{
+		}
+
+		public List<Product> ListOfProducts => _listOfProducts;
+
+		public List<Product> ListOfFreeProducts => _listOfFreeProducts;
+
+		/// <summary>
+		/// Connects billing and fills the free products; a failed connection throws
+		/// InAppPurchaseException.
+		/// </summary>
+		public async Task StartAsync(Activity activity)
+		{
+			if (activity == null)
+				throw new ArgumentNullException(nameof(activity));
+
+			_activity = activity;
+			var client = _billingClient ?? new BillingClient(activity);
+			_billingClient = client;
+
+			if (!client.IsReady)
+			{
+				var result = await client.StartConnectionAsync();
+				ThrowIfNotOk(result);
+			}
+
+			var freeProducts = new List<Product>
+			{
+				FreeProduct(activity, "com.quavivel.passwordmanager", Resource.String.passwordmanager_name, Resource.String.passwordmanager_desc),
+				FreeProduct(activity, "com.quavivel.alphabetmatchplus", Resource.String.alphabetmatchplus_name, Resource.String.alphabetmatchplus_desc),
+				FreeProduct(activity, "com.quavivel.fruitmatch", Resource.String.fruitmatch_name, Resource.String.fruitmatch_desc)
+			};
+
+			lock (_lock)
+			{
+				_listOfFreeProducts.Clear();
+				_listOfFreeProducts.AddRange(freeProducts);
+			}
+		}
+
+		/// <summary>
+		/// Fills ListOfProducts with the store's in-app products, each in the state billing's owned
+		/// purchases give it.
+		/// </summary>
+		public async Task LoadProductsAsync(ProductType productType)
+		{
+			var client = ConnectedClient();
+
+			var details = await client.QueryProductDetailsAsync(_inAppProductIds, BillingClient.ProductType.Inapp);
+			ThrowIfNotOk(details.Result);
+
+			var purchases = await client.QueryPurchasesAsync(BillingClient.ProductType.Inapp);
+			ThrowIfNotOk(purchases.Result);
+
+			var states = OwnedStates(purchases.Purchases);
+			var products = details.ProductDetails
+				.Select(d => new Product
+				{
+					ProductId = d.ProductId,
+					Name = d.Title,
+					Description = d.Description,
+					FormattedPrice = d.FormattedPrice,
+					State = StateOf(states, d.ProductId)
+				})
+				.ToList();
+
+			lock (_lock)
+			{
+				_productDetails.Clear();
+				foreach (var d in details.ProductDetails)
+					_productDetails[d.ProductId] = d;
+
+				_listOfProducts.Clear();
+				_listOfProducts.AddRange(products);
+			}
+		}
+
+		/// <summary>
+		/// Buys an Available product. Billing's failure throws InAppPurchaseException and leaves
+		/// the product as it was; success marks it Purchased.
+		/// </summary>
+		public async Task PurchaseAsync(Product product)
+		{
+			if (product == null)
+				throw new ArgumentNullException(nameof(product));
+
+			var client = ConnectedClient();
+			var activity = _activity;
+
+			ProductDetails details;
+			lock (_lock)
+			{
+				_productDetails.TryGetValue(product.ProductId ?? string.Empty, out details);
+			}
+
+			if (details == null)
+				throw new InAppPurchaseException(PurchaseError.ItemUnavailable, $"The product '{product.ProductId}' is not sold in the store.");
+
+			var previousState = product.State;
+			product.State = ProductState.Processing;
+
+			BillingResult result;
+			try
+			{
+				result = await client.LaunchBillingFlowAsync(activity, details);
+			}
+			catch
+			{
+				product.State = previousState;
+				throw;
+			}
+
+			switch (result.ResponseCode)
+			{
+				case BillingResponseCode.Ok:
+					product.State = ProductState.Purchased;
+					return;
+				case BillingResponseCode.ItemAlreadyOwned:
+					// Billing reports it owned, so the list shows it so.
+					product.State = ProductState.Purchased;
+					break;
+				default:
+					product.State = previousState;
+					break;
+			}
+
+			throw new InAppPurchaseException(ToPurchaseError(result.ResponseCode), result.DebugMessage);
+		}
+
+		/// <summary>
+		/// Sets the products' states from billing's owned purchases, loading the products first if
+		/// none are listed yet. Returns whether billing answered Ok.
+		/// </summary>
+		public async Task<bool> RestoreAsync(ProductType productType)
+		{
+			var client = _billingClient;
+			if (client == null || !client.IsReady)
+				return false;
+
+			bool listed;
+			lock (_lock)
+			{
+				listed = _listOfProducts.Count > 0;
+			}
+
+			try
+			{
+				if (!listed)
+				{
+					await LoadProductsAsync(productType);
+					return true;
+				}
+
+				var purchases = await client.QueryPurchasesAsync(BillingClient.ProductType.Inapp);
+				if (purchases.Result.ResponseCode != BillingResponseCode.Ok)
+					return false;
+
+				var states = OwnedStates(purchases.Purchases);
+				lock (_lock)
+				{
+					foreach (var product in _listOfProducts)
+						product.State = StateOf(states, product.ProductId);
+				}
+
+				return true;
+			}
+			catch (InAppPurchaseException)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Disconnects billing and lets go of the activity; the lists keep what billing last
+		/// reported.
+		/// </summary>
+		public Task StopAsync()
+		{
+			var client = _billingClient;
+			_billingClient = null;
+			_activity = null;
+
+			client?.EndConnection();
+
+			return Task.CompletedTask;
+		}
+
+		/// <summary>
+		/// Whether the listed product with this id is Purchased; read by LicenseService.
+		/// </summary>
+		internal bool IsPurchased(string productId)
+		{
+			lock (_lock)
+			{
+				return _listOfProducts.Any(p => p.ProductId == productId && p.State == ProductState.Purchased);
+			}
+		}
+
+		private BillingClient ConnectedClient()
+		{
+			var client = _billingClient;
+			if (client == null || !client.IsReady)
+				throw new InAppPurchaseException(PurchaseError.NotConnected, "Billing is not connected.");
+
+			return client;
+		}
+
+		private static Product FreeProduct(Activity activity, string packageName, int nameId, int descriptionId)
+		{
+			return new Product
+			{
+				ProductId = packageName,
+				Name = activity.GetString(nameId),
+				Description = activity.GetString(descriptionId),
+				FormattedPrice = string.Empty,
+				State = ProductState.Available
+			};
+		}
+
+		private static Dictionary<string, ProductState> OwnedStates(IEnumerable<Purchase> purchases)
+		{
+			var states = new Dictionary<string, ProductState>();
+			foreach (var purchase in purchases)
+			{
+				ProductState state;
+				if (purchase.PurchaseState == PurchaseState.Purchased)
+					state = ProductState.Purchased;
+				else if (purchase.PurchaseState == PurchaseState.Pending)
+					state = ProductState.Processing;
+				else
+					continue;
+
+				foreach (var productId in purchase.ProductIds)
+				{
+					// A completed purchase outranks a pending one for the same product.
+					if (!states.TryGetValue(productId, out var known) || known != ProductState.Purchased)
+						states[productId] = state;
+				}
+			}
+
+			return states;
+		}
+
+		private static ProductState StateOf(Dictionary<string, ProductState> states, string productId)
+		{
+			return states.TryGetValue(productId, out var state) ? state : ProductState.Available;
+		}
+
+		private static void ThrowIfNotOk(BillingResult result)
+		{
+			if (result.ResponseCode != BillingResponseCode.Ok)
+				throw new InAppPurchaseException(ToPurchaseError(result.ResponseCode), result.DebugMessage);
+		}
+
+		private static PurchaseError ToPurchaseError(BillingResponseCode responseCode)
+		{
+			switch (responseCode)
+			{
+				case BillingResponseCode.UserCanceled:
+					return PurchaseError.UserCancelled;
+				case BillingResponseCode.ServiceUnavailable:
+					return PurchaseError.ServiceUnavailable;
+				case BillingResponseCode.BillingUnavailable:
+					return PurchaseError.BillingUnavailable;
+				case BillingResponseCode.ItemUnavailable:
+					return PurchaseError.ItemUnavailable;
+				case BillingResponseCode.DeveloperError:
+					return PurchaseError.DeveloperError;
+				case BillingResponseCode.ItemAlreadyOwned:
+					return PurchaseError.AlreadyOwned;
+				case BillingResponseCode.ServiceDisconnected:
+					return PurchaseError.NotConnected;
+				default:
+					return PurchaseError.GeneralError;
+			}
+		}
+	}
+}

@@ -1,0 +1,127 @@
+// Stand-in for Mono.Android's Android.App: activities with their lifecycle (driven by the device),
+// content views, options menus and the UI thread; the Activity attribute; the application context.
+using System;
+using System.Reflection;
+using Android.Content;
+using Android.Host;
+using Android.OS;
+using Android.Views;
+
+namespace Android.App
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class ActivityAttribute : Attribute
+    {
+        public string Label { get; set; }
+
+        public bool MainLauncher { get; set; }
+    }
+
+    public class Application : Context
+    {
+        public static Context Context { get; internal set; }
+    }
+
+    public class Activity : Context
+    {
+        private View _contentView;
+
+        public Intent Intent { get; internal set; }
+
+        public LayoutInflater LayoutInflater => Inflater;
+
+        public MenuInflater MenuInflater { get; } = new MenuInflater();
+
+        internal View ContentView => _contentView;
+
+        internal bool IsStarted { get; private set; }
+
+        internal bool IsResumed { get; private set; }
+
+        protected virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        protected virtual void OnStart()
+        {
+        }
+
+        protected virtual void OnResume()
+        {
+        }
+
+        protected virtual void OnPause()
+        {
+        }
+
+        protected virtual void OnStop()
+        {
+        }
+
+        protected virtual void OnDestroy()
+        {
+        }
+
+        public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
+
+        public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+
+        public void SetContentView(int layoutResID)
+        {
+            _contentView = LayoutInflater.Inflate(layoutResID, null);
+        }
+
+        public T FindViewById<T>(int id) where T : View => _contentView?.FindViewById<T>(id);
+
+        /// <summary>Runs at once on the main thread; from another thread it is posted to the main looper.</summary>
+        public void RunOnUiThread(Action action)
+        {
+            Device.Instance.Looper.RunOnUiThread(action);
+        }
+
+        public void Finish()
+        {
+            Device.Instance.Finish(this);
+        }
+
+        internal virtual string ScreenTitle => GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? GetType().Name;
+
+        internal void PerformCreate() => OnCreate(null);
+
+        internal virtual void PerformStart()
+        {
+            IsStarted = true;
+            OnStart();
+        }
+
+        internal virtual void PerformResume()
+        {
+            IsResumed = true;
+            OnResume();
+        }
+
+        internal virtual void PerformPause()
+        {
+            IsResumed = false;
+            OnPause();
+        }
+
+        internal virtual void PerformStop()
+        {
+            IsStarted = false;
+            OnStop();
+        }
+
+        internal virtual void PerformDestroy() => OnDestroy();
+
+        /// <summary>The options menu as the action bar would show it now.</summary>
+        internal virtual IMenu CreateMenu()
+        {
+            Menu menu = new Menu();
+            OnCreateOptionsMenu(menu);
+            return menu;
+        }
+
+        internal virtual bool SelectMenuItem(IMenuItem item) => OnOptionsItemSelected(item);
+    }
+}
