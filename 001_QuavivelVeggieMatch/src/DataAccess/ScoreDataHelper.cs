@@ -94,18 +94,6 @@ namespace Quavivel.VeggieMatch.DataAccess
 
             List<Score> bestScores = GetBestScores(newScore.Language, newScore.Level);
 
-            // Make sure that the amount of stored scores is not greater than the expected one.
-            // If it is then remove all the scores which are after the expecteed amount of results
-            if (bestScores.Count > Config.MaxBestScoresToStore)
-            {
-                // Walks down from the end so each RemoveAt drops the current last item, trimming
-                // to exactly the limit.
-                for (int i = bestScores.Count; i > Config.MaxBestScoresToStore; i--)
-                {
-                    bestScores.RemoveAt(i - 1);
-                }
-            }
-
             // Find the right position to insert a new score (from the best to the worst)
             for (int i = 0; i < bestScores.Count; i++)
             {
@@ -133,6 +121,18 @@ namespace Quavivel.VeggieMatch.DataAccess
             {
                 // The current score is worse than any existing best score
                 bestScores.Add(newScore);
+            }
+
+            // Make sure that the amount of stored scores is not greater than the expected one.
+            // If it is then remove all the scores which are after the expecteed amount of results
+            if (bestScores.Count > Config.MaxBestScoresToStore)
+            {
+                // Walks down from the end so each RemoveAt drops the current last item, trimming
+                // to exactly the limit.
+                for (int i = bestScores.Count; i > Config.MaxBestScoresToStore; i--)
+                {
+                    bestScores.RemoveAt(i - 1);
+                }
             }
 
             SaveScores(newScore.Language, newScore.Level, bestScores);
