@@ -43,9 +43,6 @@ namespace Quavivel.PasswordGenerator.Services
 		/// </summary>
 		public async Task StartAsync(Activity activity)
 		{
-			if (activity == null)
-				throw new ArgumentNullException(nameof(activity));
-
 			_activity = activity;
 			var client = _billingClient ?? new BillingClient(activity);
 			_billingClient = client;
@@ -113,9 +110,6 @@ namespace Quavivel.PasswordGenerator.Services
 		/// </summary>
 		public async Task PurchaseAsync(Product product)
 		{
-			if (product == null)
-				throw new ArgumentNullException(nameof(product));
-
 			var client = ConnectedClient();
 			var activity = _activity;
 

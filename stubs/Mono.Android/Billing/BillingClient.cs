@@ -27,7 +27,6 @@ namespace Android.BillingClient.Api
         public static class ProductType
         {
             public const string Inapp = "inapp";
-            public const string Subs = "subs";
         }
 
         private const string ListingResourceName = "store-products.json";
@@ -38,12 +37,10 @@ namespace Android.BillingClient.Api
         private static readonly HashSet<string> _grantedProductIds = new HashSet<string>(StringComparer.Ordinal);
 
         /// <summary>
-        /// The context is only checked: the stand-in needs nothing from it.
+        /// The stand-in needs nothing from the context.
         /// </summary>
         public BillingClient(Context context)
         {
-            if (context == null)
-                throw new ArgumentNullException(nameof(context));
         }
 
         /// <summary>
@@ -77,10 +74,6 @@ namespace Android.BillingClient.Api
         /// </summary>
         public Task<QueryProductDetailsResult> QueryProductDetailsAsync(IEnumerable<string> productIds, string productType)
         {
-            if (productIds == null)
-                throw new ArgumentNullException(nameof(productIds));
-            if (productType == null)
-                throw new ArgumentNullException(nameof(productType));
 
             if (!IsReady)
                 return Task.FromResult(new QueryProductDetailsResult(BillingResult.Disconnected(), Array.Empty<ProductDetails>()));
@@ -98,8 +91,6 @@ namespace Android.BillingClient.Api
         /// </summary>
         public Task<QueryPurchasesResult> QueryPurchasesAsync(string productType)
         {
-            if (productType == null)
-                throw new ArgumentNullException(nameof(productType));
 
             if (!IsReady)
                 return Task.FromResult(new QueryPurchasesResult(BillingResult.Disconnected(), Array.Empty<Purchase>()));
@@ -119,10 +110,6 @@ namespace Android.BillingClient.Api
         /// </summary>
         public Task<BillingResult> LaunchBillingFlowAsync(Activity activity, ProductDetails productDetails)
         {
-            if (activity == null)
-                throw new ArgumentNullException(nameof(activity));
-            if (productDetails == null)
-                throw new ArgumentNullException(nameof(productDetails));
 
             if (!IsReady)
                 return Task.FromResult(BillingResult.Disconnected());
@@ -141,8 +128,6 @@ namespace Android.BillingClient.Api
         /// </summary>
         public static void GrantPurchaseForTest(string productId)
         {
-            if (string.IsNullOrWhiteSpace(productId))
-                throw new ArgumentException("A product id is required.", nameof(productId));
             if (!_listing.Value.Any(p => p.ProductId == productId))
                 throw new ArgumentException($"The product '{productId}' is not in the store's listing.", nameof(productId));
 

@@ -26,7 +26,7 @@ namespace Android.Host
             AppendView(screen, device.Activity.ContentView, 0);
             if (device.Dialog != null)
             {
-                screen.AppendLine($"dialog: \"{device.Dialog.Title}\" \"{device.Dialog.Message}\" " + string.Join(" ", device.Dialog.Buttons.Select(b => $"[{b.Key}: {b.Value.Text}]")));
+                screen.AppendLine($"dialog: \"{device.Dialog.Title}\" \"{device.Dialog.Message?.ReplaceLineEndings(" ")}\" " + string.Join(" ", device.Dialog.Buttons.Select(b => $"[{b.Key}: {b.Value.Text}]")));
             }
             // A toast and an intent show once; the clipboard keeps its text.
             if (device.LastToast != null && device.LastToast != device.ToastPrinted)
