@@ -154,40 +154,14 @@ namespace Quavivel.PasswordGenerator.Services
 		}
 
 		/// <summary>
-		/// Sets the products' states from billing's owned purchases, loading the products first if
-		/// none are listed yet. Returns whether billing answered Ok.
+		/// Lists the products again with their states from billing's owned purchases. Returns
+		/// whether billing answered Ok.
 		/// </summary>
 		public async Task<bool> RestoreAsync(ProductType productType)
 		{
-			var client = _billingClient;
-			if (client == null || !client.IsReady)
-				return false;
-
-			bool listed;
-			lock (_lock)
-			{
-				listed = _listOfProducts.Count > 0;
-			}
-
 			try
 			{
-				if (!listed)
-				{
-					await LoadProductsAsync(productType);
-					return true;
-				}
-
-				var purchases = await client.QueryPurchasesAsync(BillingClient.ProductType.Inapp);
-				if (purchases.Result.ResponseCode != BillingResponseCode.Ok)
-					return false;
-
-				var states = OwnedStates(purchases.Purchases);
-				lock (_lock)
-				{
-					foreach (var product in _listOfProducts)
-						product.State = StateOf(states, product.ProductId);
-				}
-
+				await LoadProductsAsync(productType);
 				return true;
 			}
 			catch (InAppPurchaseException)
