@@ -1,14 +1,18 @@
+using System;
 using Android.App;
 using Android.OS;
 using AndroidX.AppCompat.App;
 using Google.Android.Material.BottomNavigation;
+using Quavivel.PasswordGenerator.Exceptions;
+using Quavivel.PasswordGenerator.Services;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
 namespace Quavivel.PasswordGenerator
 {
 	/// <summary>
 	/// Launcher: a toolbar over the current screen's fragment, and a bottom navigation to Home,
-	/// Settings, PassMan and About.
+	/// Settings, PassMan and About. Home shows once billing's owned purchases are read, so that ad
+	/// removal holds from the first screen.
 	/// </summary>
 	[Activity(MainLauncher = true)]
 	public class MainActivity : AppCompatActivity
@@ -22,6 +26,22 @@ namespace Quavivel.PasswordGenerator
 			_toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
 			SetSupportActionBar(_toolbar);
 			FindViewById<BottomNavigationView>(Resource.Id.bottom_navigation).NavigationItemSelected += OnNavigationItemSelected;
+			ShowHomeAfterLicenseCheck();
+		}
+
+		async void ShowHomeAfterLicenseCheck()
+		{
+			try
+			{
+				await ProductManagementService.Instance.StartAsync(this);
+				await ProductManagementService.Instance.LoadProductsAsync(ProductType.All);
+				await ProductManagementService.Instance.StopAsync();
+			}
+			catch (Exception ex)
+			{
+				// Without billing's answer the app goes on with ads.
+				ExceptionHelper.Publish(ex, nameof(ShowHomeAfterLicenseCheck));
+			}
 			ShowFragment(new HomeFragment());
 		}
 

@@ -19,7 +19,8 @@ namespace Android.App
 
     public class Application : Context
     {
-        public static Context Context { get; internal set; }
+        /// <summary>There from the process's start, before any activity.</summary>
+        public static Context Context { get; internal set; } = new Application();
     }
 
     public class Activity : Context
@@ -77,11 +78,6 @@ namespace Android.App
         public void RunOnUiThread(Action action)
         {
             Device.Instance.Looper.RunOnUiThread(action);
-        }
-
-        public void Finish()
-        {
-            Device.Instance.Finish(this);
         }
 
         internal virtual string ScreenTitle => GetType().GetCustomAttribute<ActivityAttribute>()?.Label ?? GetType().Name;

@@ -100,17 +100,24 @@ namespace Android.Text
 
     public static class Html
     {
-        /// <summary>Keeps the text of the markup; the tags (and their links) are dropped.</summary>
-        public static ISpanned FromHtml(string source) => new Spanned(WebUtility.HtmlDecode(Regex.Replace(source, "<[^>]*>", "")));
+        /// <summary>Keeps the text of the markup and the address of its first link; the tags are dropped.</summary>
+        public static ISpanned FromHtml(string source)
+        {
+            Match link = Regex.Match(source, "<a [^>]*href=\"([^\"]*)\"");
+            return new Spanned(WebUtility.HtmlDecode(Regex.Replace(source, "<[^>]*>", "")), link.Success ? WebUtility.HtmlDecode(link.Groups[1].Value) : null);
+        }
 
-        private sealed class Spanned : Java.Lang.Object, ISpanned
+        internal sealed class Spanned : Java.Lang.Object, ISpanned
         {
             private readonly string _text;
 
-            public Spanned(string text)
+            public Spanned(string text, string url)
             {
                 _text = text;
+                Url = url;
             }
+
+            public string Url { get; }
 
             public override string ToString() => _text;
         }

@@ -148,7 +148,7 @@ namespace Android.Views
             return Click != null;
         }
 
-        public bool PerformClick() => CallOnClick();
+        public virtual bool PerformClick() => CallOnClick();
 
         public virtual bool OnTouchEvent(MotionEvent e) => false;
 

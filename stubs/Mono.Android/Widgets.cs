@@ -29,16 +29,43 @@ namespace Android.Widget
             Text = attrs?.GetAttributeValue(AppResources.AndroidNs, "text") ?? "";
         }
 
-        public string Text { get; set; } = "";
+        private string _text = "";
+        private string _url;
+
+        /// <summary>Plain text: setting it drops a link that TextFormatted set.</summary>
+        public string Text
+        {
+            get => _text;
+            set
+            {
+                _text = value;
+                _url = null;
+            }
+        }
 
         public Java.Lang.ICharSequence TextFormatted
         {
-            set { Text = value?.ToString() ?? ""; }
+            set
+            {
+                Text = value?.ToString() ?? "";
+                _url = (value as Android.Text.Html.Spanned)?.Url;
+            }
         }
 
         public IMovementMethod MovementMethod { get; set; }
 
         public Color? TextColor { get; private set; }
+
+        /// <summary>With LinkMovementMethod a tap on the link opens it (ACTION_VIEW), as Android's URL span does.</summary>
+        public override bool PerformClick()
+        {
+            if (MovementMethod is LinkMovementMethod && _url != null)
+            {
+                Context.StartActivity(new Intent(Intent.ActionView, Android.Net.Uri.Parse(_url)));
+                return true;
+            }
+            return base.PerformClick();
+        }
 
         public void SetText(string text, BufferType type)
         {

@@ -160,6 +160,8 @@ namespace Quavivel.Tests
             device.Tap("navigation_about");
             Assert.Equal("Version 1.0", Text(device, "tvVersion"));
             Assert.Equal("contact@developer.example", Text(device, "tvEmail"));
+            device.Tap("tvEmail");
+            Assert.Equal("android.intent.action.VIEW mailto:contact@developer.example", device.Intents.Last());
             int shown = Count(device, "interstitial shown");
             device.Tap("btnWatchAd");
             Assert.Equal(shown + 1, Count(device, "interstitial shown"));
@@ -205,15 +207,11 @@ namespace Quavivel.Tests
         }
 
         [Fact]
-        public void OwnedNoAdsRemovesBannersAndInterstitials()
+        public void OwnedNoAdsRemovesAdsFromTheFirstScreenOfAStart()
         {
-            Device device = Launch();
-            Assert.Equal(ViewStates.Visible, device.Find("adView").Visibility);
+            // The service's lists are empty, as a new process has them (AppTest).
             BillingClient.GrantPurchaseForTest("noads");
-            device.Tap("fabExtra");
-            device.Menu("restore_licenses");
-            Assert.True(LicenseService.Instance.RemoveAdsActive);
-            device.Back();
+            Device device = Launch();
             Assert.Equal(ViewStates.Gone, device.Find("adView").Visibility);
             Generate(device, 5);
             Assert.Equal(0, Count(device, "interstitial shown"));

@@ -17,17 +17,11 @@ namespace Quavivel.PasswordGenerator.Services
 	}
 
 	/// <summary>
-	/// Reasons a billing call fails, mapped from billing's response codes.
+	/// Reasons a billing call fails: the user cancelled (no dialog follows), or anything else.
 	/// </summary>
 	public enum PurchaseError
 	{
 		UserCancelled,
-		ServiceUnavailable,
-		BillingUnavailable,
-		ItemUnavailable,
-		DeveloperError,
-		AlreadyOwned,
-		NotConnected,
 		GeneralError
 	}
 }

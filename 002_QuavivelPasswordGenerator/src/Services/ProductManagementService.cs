@@ -9,8 +9,9 @@ namespace Quavivel.PasswordGenerator.Services
 {
 	/// <summary>
 	/// Lists, buys and restores the app's in-app products through Google Play Billing, and lists
-	/// the maker's free apps. ListOfProducts and ListOfFreeProducts are the same two lists for the
-	/// service's life and are filled in place, because PurchaseActivity's adapters hold them.
+	/// the maker's free apps. ListOfProducts is the same list for the service's life and is filled
+	/// in place, because PurchaseActivity's adapter holds it; ListOfFreeProducts is filled once,
+	/// when the service is created.
 	/// </summary>
 	public class ProductManagementService
 	{
@@ -18,7 +19,6 @@ namespace Quavivel.PasswordGenerator.Services
 
 		private static readonly string[] _inAppProductIds = { NoAdsProductId };
 
-		private readonly object _lock = new object();
 		private readonly List<Product> _listOfProducts = new List<Product>();
 		private readonly List<Product> _listOfFreeProducts = new List<Product>();
 		private readonly Dictionary<string, ProductDetails> _productDetails = new Dictionary<string, ProductDetails>();
@@ -31,6 +31,9 @@ namespace Quavivel.PasswordGenerator.Services
 
 		private ProductManagementService()
 		{
+			_listOfFreeProducts.Add(FreeProduct("com.quavivel.passwordmanager", Resource.String.passwordmanager_name, Resource.String.passwordmanager_desc));
+			_listOfFreeProducts.Add(FreeProduct("com.quavivel.alphabetmatchplus", Resource.String.alphabetmatchplus_name, Resource.String.alphabetmatchplus_desc));
+			_listOfFreeProducts.Add(FreeProduct("com.quavivel.fruitmatch", Resource.String.fruitmatch_name, Resource.String.fruitmatch_desc));
 		}
 
 		public List<Product> ListOfProducts => _listOfProducts;
@@ -38,8 +41,7 @@ namespace Quavivel.PasswordGenerator.Services
 		public List<Product> ListOfFreeProducts => _listOfFreeProducts;
 
 		/// <summary>
-		/// Connects billing and fills the free products; a failed connection throws
-		/// InAppPurchaseException.
+		/// Connects billing; a failed connection throws InAppPurchaseException.
 		/// </summary>
 		public async Task StartAsync(Activity activity)
 		{
@@ -51,19 +53,6 @@ namespace Quavivel.PasswordGenerator.Services
 			{
 				var result = await client.StartConnectionAsync();
 				ThrowIfNotOk(result);
-			}
-
-			var freeProducts = new List<Product>
-			{
-				FreeProduct(activity, "com.quavivel.passwordmanager", Resource.String.passwordmanager_name, Resource.String.passwordmanager_desc),
-				FreeProduct(activity, "com.quavivel.alphabetmatchplus", Resource.String.alphabetmatchplus_name, Resource.String.alphabetmatchplus_desc),
-				FreeProduct(activity, "com.quavivel.fruitmatch", Resource.String.fruitmatch_name, Resource.String.fruitmatch_desc)
-			};
-
-			lock (_lock)
-			{
-				_listOfFreeProducts.Clear();
-				_listOfFreeProducts.AddRange(freeProducts);
 			}
 		}
 
@@ -93,15 +82,12 @@ namespace Quavivel.PasswordGenerator.Services
 				})
 				.ToList();
 
-			lock (_lock)
-			{
-				_productDetails.Clear();
-				foreach (var d in details.ProductDetails)
-					_productDetails[d.ProductId] = d;
+			_productDetails.Clear();
+			foreach (var d in details.ProductDetails)
+				_productDetails[d.ProductId] = d;
 
-				_listOfProducts.Clear();
-				_listOfProducts.AddRange(products);
-			}
+			_listOfProducts.Clear();
+			_listOfProducts.AddRange(products);
 		}
 
 		/// <summary>
@@ -112,15 +98,7 @@ namespace Quavivel.PasswordGenerator.Services
 		{
 			var client = ConnectedClient();
 			var activity = _activity;
-
-			ProductDetails details;
-			lock (_lock)
-			{
-				_productDetails.TryGetValue(product.ProductId ?? string.Empty, out details);
-			}
-
-			if (details == null)
-				throw new InAppPurchaseException(PurchaseError.ItemUnavailable, $"The product '{product.ProductId}' is not sold in the store.");
+			var details = _productDetails[product.ProductId];
 
 			var previousState = product.State;
 			product.State = ProductState.Processing;
@@ -190,28 +168,25 @@ namespace Quavivel.PasswordGenerator.Services
 		/// </summary>
 		internal bool IsPurchased(string productId)
 		{
-			lock (_lock)
-			{
-				return _listOfProducts.Any(p => p.ProductId == productId && p.State == ProductState.Purchased);
-			}
+			return _listOfProducts.Any(p => p.ProductId == productId && p.State == ProductState.Purchased);
 		}
 
 		private BillingClient ConnectedClient()
 		{
 			var client = _billingClient;
 			if (client == null || !client.IsReady)
-				throw new InAppPurchaseException(PurchaseError.NotConnected, "Billing is not connected.");
+				throw new InAppPurchaseException(PurchaseError.GeneralError, "Billing is not connected.");
 
 			return client;
 		}
 
-		private static Product FreeProduct(Activity activity, string packageName, int nameId, int descriptionId)
+		private static Product FreeProduct(string packageName, int nameId, int descriptionId)
 		{
 			return new Product
 			{
 				ProductId = packageName,
-				Name = activity.GetString(nameId),
-				Description = activity.GetString(descriptionId),
+				Name = Application.Context.GetString(nameId),
+				Description = Application.Context.GetString(descriptionId),
 				FormattedPrice = string.Empty,
 				State = ProductState.Available
 			};
@@ -254,25 +229,7 @@ namespace Quavivel.PasswordGenerator.Services
 
 		private static PurchaseError ToPurchaseError(BillingResponseCode responseCode)
 		{
-			switch (responseCode)
-			{
-				case BillingResponseCode.UserCanceled:
-					return PurchaseError.UserCancelled;
-				case BillingResponseCode.ServiceUnavailable:
-					return PurchaseError.ServiceUnavailable;
-				case BillingResponseCode.BillingUnavailable:
-					return PurchaseError.BillingUnavailable;
-				case BillingResponseCode.ItemUnavailable:
-					return PurchaseError.ItemUnavailable;
-				case BillingResponseCode.DeveloperError:
-					return PurchaseError.DeveloperError;
-				case BillingResponseCode.ItemAlreadyOwned:
-					return PurchaseError.AlreadyOwned;
-				case BillingResponseCode.ServiceDisconnected:
-					return PurchaseError.NotConnected;
-				default:
-					return PurchaseError.GeneralError;
-			}
+			return responseCode == BillingResponseCode.UserCanceled ? PurchaseError.UserCancelled : PurchaseError.GeneralError;
 		}
 	}
 }

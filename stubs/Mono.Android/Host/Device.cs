@@ -83,15 +83,15 @@ namespace Android.Host
             previous?.PerformStop();
         }
 
-        internal void Finish(Activity activity)
+        /// <summary>Pauses, stops and destroys the activity; the one under it comes back first if asked.</summary>
+        private void Finish(Activity activity, bool resumeNext)
         {
-            bool top = activity == Activity;
             if (activity.IsResumed)
             {
                 activity.PerformPause();
             }
             _stack.Remove(activity);
-            if (top && Activity != null)
+            if (resumeNext && Activity != null)
             {
                 Activity.PerformStart();
                 Activity.PerformResume();
@@ -135,14 +135,22 @@ namespace Android.Host
         }
 
         /// <summary>Drags a seek bar to this progress.</summary>
-        public void Seek(string id, int progress) => Run(() => ((SeekBar)Shown(Find(id), id)).SetProgress(progress, true));
+        public void Seek(string id, int progress) => Run(() => Shown<SeekBar>(id).SetProgress(progress, true));
 
-        public void Switch(string id, bool on) => Run(() => ((CompoundButton)Shown(Find(id), id)).Checked = on);
+        public void Switch(string id, bool on) => Run(() => Shown<CompoundButton>(id).Checked = on);
 
-        public void Type(string id, string text) => Run(() => ((TextView)Shown(Find(id), id)).Text = text);
+        public void Type(string id, string text) => Run(() => Shown<TextView>(id).Text = text);
 
         /// <summary>Taps row N of a list.</summary>
-        public void Item(string listId, int position) => Run(() => ((ListView)Shown(Find(listId), listId)).PerformItemClick(position));
+        public void Item(string listId, int position) => Run(() =>
+        {
+            ListView list = Shown<ListView>(listId);
+            if (position < 0 || position >= (list.Adapter?.Count ?? 0))
+            {
+                throw new InvalidOperationException($"{listId} has no row {position}");
+            }
+            list.PerformItemClick(position);
+        });
 
         /// <summary>Presses the open dialog's "positive", "negative" or "neutral" button.</summary>
         public void Answer(string which) => Run(() => (Dialog ?? throw new InvalidOperationException("No dialog is open")).Press(which));
@@ -156,12 +164,12 @@ namespace Android.Host
             }
             else if (Activity != null)
             {
-                Finish(Activity);
+                Finish(Activity, true);
             }
         });
 
-        /// <summary>Closes the app: every activity is paused, stopped and destroyed.</summary>
-        public void Quit() => Run(() => _stack.AsEnumerable().Reverse().ToList().ForEach(Finish));
+        /// <summary>Closes the app: every activity, top first, is paused, stopped and destroyed; none is resumed.</summary>
+        public void Quit() => Run(() => _stack.AsEnumerable().Reverse().ToList().ForEach(a => Finish(a, false)));
 
         public void Pump() => Looper.Pump();
 
@@ -200,6 +208,11 @@ namespace Android.Host
                 }
             }
             return view ?? throw new InvalidOperationException($"{id} is not on the screen");
+        }
+
+        private T Shown<T>(string id) where T : View
+        {
+            return Shown(Find(id), id) as T ?? throw new InvalidOperationException($"{id} is not a {typeof(T).Name}");
         }
 
         private void Run(Action action)

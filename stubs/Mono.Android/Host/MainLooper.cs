@@ -9,14 +9,45 @@ namespace Android.Host
     public sealed class MainLooper : SynchronizationContext
     {
         private readonly Queue<(SendOrPostCallback Callback, object State)> _queue = new Queue<(SendOrPostCallback, object)>();
+        // Work that the app hands to the thread pool carries the main thread's execution context, and with
+        // it this value; its change handler counts the pool threads running such work.
+        private readonly AsyncLocal<MainLooper> _appWork;
+        [ThreadStatic]
+        private static MainLooper _countedFor;
         private int _operations;
+        private int _poolThreads;
         private Thread _thread;
+
+        public MainLooper()
+        {
+            _appWork = new AsyncLocal<MainLooper>(OnAppWorkChanged);
+        }
 
         /// <summary>Makes the calling thread the main thread.</summary>
         public void Enter()
         {
+            if (_countedFor == this)
+            {
+                _countedFor = null;
+                Interlocked.Decrement(ref _poolThreads);
+            }
             _thread = Thread.CurrentThread;
             SetSynchronizationContext(this);
+            _appWork.Value = this;
+        }
+
+        private void OnAppWorkChanged(AsyncLocalValueChangedArgs<MainLooper> change)
+        {
+            if (change.CurrentValue == this && _countedFor != this && Thread.CurrentThread != _thread)
+            {
+                _countedFor = this;
+                Interlocked.Increment(ref _poolThreads);
+            }
+            else if (change.CurrentValue != this && _countedFor == this)
+            {
+                _countedFor = null;
+                Interlocked.Decrement(ref _poolThreads);
+            }
         }
 
         public override void Post(SendOrPostCallback d, object state)
@@ -32,8 +63,6 @@ namespace Android.Host
 
         public override void OperationCompleted() => Interlocked.Decrement(ref _operations);
 
-        public override SynchronizationContext CreateCopy() => this;
-
         internal void RunOnUiThread(Action action)
         {
             if (Thread.CurrentThread == _thread)
@@ -48,7 +77,8 @@ namespace Android.Host
 
         /// <summary>
         /// Runs posted work until idle: nothing queued, no async handler of the app still running, no
-        /// thread-pool work pending, and nothing posted for 50 ms. Gives up after 10 seconds.
+        /// thread-pool work that the app started pending or running, and nothing posted for 50 ms. Gives up
+        /// after 10 seconds.
         /// </summary>
         public void Pump()
         {
@@ -62,7 +92,7 @@ namespace Android.Host
                     if (_queue.Count == 0)
                     {
                         Monitor.Wait(_queue, 50);
-                        if (_queue.Count == 0 && Volatile.Read(ref _operations) == 0 && ThreadPool.PendingWorkItemCount == 0)
+                        if (_queue.Count == 0 && Volatile.Read(ref _operations) == 0 && Volatile.Read(ref _poolThreads) == 0 && ThreadPool.PendingWorkItemCount == 0)
                         {
                             return;
                         }
