@@ -38,10 +38,6 @@ namespace Android.Gms.Ads
 
     public abstract class FullScreenContentCallback : Java.Lang.Object
     {
-        public virtual void OnAdShowedFullScreenContent()
-        {
-        }
-
         public virtual void OnAdDismissedFullScreenContent()
         {
         }
@@ -124,7 +120,6 @@ namespace Android.Gms.Ads.Interstitial
         public void Show(Activity activity)
         {
             Device.Instance.AdEvents.Add("interstitial shown");
-            FullScreenContentCallback?.OnAdShowedFullScreenContent();
             Device.Instance.Looper.Post(_ =>
             {
                 Device.Instance.AdEvents.Add("interstitial dismissed");
@@ -136,6 +131,7 @@ namespace Android.Gms.Ads.Interstitial
 
 namespace Android.Gms.Ads.Rewarded
 {
+    /// <summary>Only so that AboutFragment's using line of this namespace compiles; nothing uses it.</summary>
     public class RewardedAd : Java.Lang.Object
     {
     }

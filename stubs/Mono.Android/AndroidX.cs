@@ -37,10 +37,6 @@ namespace AndroidX.Fragment.App
 
         public virtual View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState) => null;
 
-        public virtual void OnStart()
-        {
-        }
-
         public virtual void OnResume()
         {
         }
@@ -104,10 +100,6 @@ namespace AndroidX.Fragment.App
             fragment.OnCreate(null);
             fragment.View = fragment.OnCreateView(_activity.LayoutInflater, container, null);
             container.AddView(fragment.View);
-            if (_activity.IsStarted)
-            {
-                fragment.OnStart();
-            }
             if (_activity.IsResumed)
             {
                 fragment.OnResume();
@@ -149,12 +141,6 @@ namespace AndroidX.Fragment.App
         public FragmentManager SupportFragmentManager { get; }
 
         private List<Fragment> Fragments => SupportFragmentManager.Fragments.ToList();
-
-        internal override void PerformStart()
-        {
-            base.PerformStart();
-            Fragments.ForEach(f => f.OnStart());
-        }
 
         internal override void PerformResume()
         {
@@ -226,12 +212,10 @@ namespace AndroidX.AppCompat.App
             set => _toolbar.Title = value;
         }
 
-        public int Icon { get; private set; }
-
+        /// <summary>The drawable must be among the app's resources; the screen shows no icon.</summary>
         public void SetIcon(int resId)
         {
             AppResources.Drawable(resId);
-            Icon = resId;
         }
     }
 
@@ -272,7 +256,7 @@ namespace AndroidX.AppCompat.App
                 throw new InvalidOperationException($"The dialog has no {which} button");
             }
             Dismiss();
-            button.Handler?.Invoke(this, new DialogClickEventArgs(which == "positive" ? -1 : which == "negative" ? -2 : -3));
+            button.Handler?.Invoke(this, new DialogClickEventArgs());
         }
 
         public class Builder : Java.Lang.Object
@@ -346,8 +330,6 @@ namespace Google.Android.Material.BottomNavigation
             SelectedItemId = _menu.GetItem(0).ItemId;
         }
 
-        public IMenu Menu => _menu;
-
         public int SelectedItemId { get; private set; }
 
         public event EventHandler<NavigationItemSelectedEventArgs> NavigationItemSelected;
@@ -360,7 +342,7 @@ namespace Google.Android.Material.BottomNavigation
                 return false;
             }
             SelectedItemId = itemId;
-            NavigationItemSelected?.Invoke(this, new NavigationItemSelectedEventArgs(true, item));
+            NavigationItemSelected?.Invoke(this, new NavigationItemSelectedEventArgs(item));
             return true;
         }
 
@@ -372,13 +354,10 @@ namespace Google.Android.Material.BottomNavigation
 
         public class NavigationItemSelectedEventArgs : EventArgs
         {
-            public NavigationItemSelectedEventArgs(bool handled, IMenuItem item)
+            public NavigationItemSelectedEventArgs(IMenuItem item)
             {
-                Handled = handled;
                 Item = item;
             }
-
-            public bool Handled { get; set; }
 
             public IMenuItem Item { get; }
         }

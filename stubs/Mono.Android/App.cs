@@ -27,8 +27,6 @@ namespace Android.App
     {
         private View _contentView;
 
-        public Intent Intent { get; internal set; }
-
         public LayoutInflater LayoutInflater => Inflater;
 
         public MenuInflater MenuInflater { get; } = new MenuInflater();
@@ -40,22 +38,6 @@ namespace Android.App
         internal bool IsResumed { get; private set; }
 
         protected virtual void OnCreate(Bundle savedInstanceState)
-        {
-        }
-
-        protected virtual void OnStart()
-        {
-        }
-
-        protected virtual void OnResume()
-        {
-        }
-
-        protected virtual void OnPause()
-        {
-        }
-
-        protected virtual void OnStop()
         {
         }
 
@@ -84,29 +66,13 @@ namespace Android.App
 
         internal void PerformCreate() => OnCreate(null);
 
-        internal virtual void PerformStart()
-        {
-            IsStarted = true;
-            OnStart();
-        }
+        internal void PerformStart() => IsStarted = true;
 
-        internal virtual void PerformResume()
-        {
-            IsResumed = true;
-            OnResume();
-        }
+        internal virtual void PerformResume() => IsResumed = true;
 
-        internal virtual void PerformPause()
-        {
-            IsResumed = false;
-            OnPause();
-        }
+        internal virtual void PerformPause() => IsResumed = false;
 
-        internal virtual void PerformStop()
-        {
-            IsStarted = false;
-            OnStop();
-        }
+        internal virtual void PerformStop() => IsStarted = false;
 
         internal virtual void PerformDestroy() => OnDestroy();
 

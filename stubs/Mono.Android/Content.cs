@@ -17,7 +17,7 @@ namespace Android.Content
 
         public string GetString(int resId) => AppResources.GetString(resId);
 
-        public virtual void StartActivity(Intent intent)
+        public void StartActivity(Intent intent)
         {
             Device.Instance.StartActivity(intent);
         }
@@ -56,17 +56,14 @@ namespace Android.Content
 
     public class ClipData : Java.Lang.Object
     {
-        private ClipData(string label, string text)
+        private ClipData(string text)
         {
-            Label = label;
             Text = text;
         }
 
-        public string Label { get; }
-
         public string Text { get; }
 
-        public static ClipData NewPlainText(string label, string text) => new ClipData(label, text);
+        public static ClipData NewPlainText(string label, string text) => new ClipData(text);
     }
 
     public class ClipboardManager : Java.Lang.Object
@@ -76,12 +73,6 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        public int Which { get; }
     }
 }
 
@@ -89,8 +80,6 @@ namespace Android.Content.PM
 {
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; internal set; }
-
         public string VersionName { get; internal set; }
     }
 
@@ -103,7 +92,7 @@ namespace Android.Content.PM
             {
                 throw new NameNotFoundException(packageName);
             }
-            return new PackageInfo { PackageName = packageName, VersionName = AppResources.Manifest("versionName", true) };
+            return new PackageInfo { VersionName = AppResources.Manifest("versionName", true) };
         }
 
         public class NameNotFoundException : Exception

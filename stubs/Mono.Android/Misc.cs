@@ -14,7 +14,7 @@ namespace Android.OS
 
 namespace Android.Graphics
 {
-    public struct Color : IEquatable<Color>
+    public struct Color
     {
         private readonly int _argb;
 
@@ -30,18 +30,6 @@ namespace Android.Graphics
         public static Color SeaGreen => new Color(unchecked((int)0xFF2E8B57));
 
         public static Color LightGray => new Color(unchecked((int)0xFFD3D3D3));
-
-        public int ToArgb() => _argb;
-
-        public bool Equals(Color other) => _argb == other._argb;
-
-        public override bool Equals(object obj) => obj is Color other && Equals(other);
-
-        public override int GetHashCode() => _argb;
-
-        public static bool operator ==(Color left, Color right) => left.Equals(right);
-
-        public static bool operator !=(Color left, Color right) => !left.Equals(right);
 
         public override string ToString() => $"#{_argb & 0xFFFFFF:X6}";
     }
@@ -74,10 +62,6 @@ namespace Android.Util
         public static int Debug(string tag, string msg) => Write('D', tag, msg);
 
         public static int Info(string tag, string msg) => Write('I', tag, msg);
-
-        public static int Warn(string tag, string msg) => Write('W', tag, msg);
-
-        public static int Error(string tag, string msg) => Write('E', tag, msg);
 
         private static int Write(char level, string tag, string msg)
         {

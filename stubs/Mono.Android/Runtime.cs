@@ -23,7 +23,6 @@ namespace Android.Runtime
 {
     public enum JniHandleOwnership
     {
-        DoNotTransfer = 0
     }
 
     [AttributeUsage(AttributeTargets.Assembly)]

@@ -28,9 +28,7 @@ namespace Android.Views
 
     public enum MeasureSpecMode
     {
-        Unspecified = 0,
-        Exactly = 0x40000000,
-        AtMost = int.MinValue
+        Exactly = 0x40000000
     }
 
     public enum MotionEventActions
@@ -42,15 +40,9 @@ namespace Android.Views
 
     public class MotionEvent : Java.Lang.Object
     {
-        public MotionEventActions Action { get; private set; }
-
-        public float RawX { get; private set; }
-
-        public float RawY { get; private set; }
-
         public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
         {
-            return new MotionEvent { Action = action, RawX = x, RawY = y };
+            return new MotionEvent();
         }
     }
 
@@ -89,14 +81,6 @@ namespace Android.Views
             }
         }
 
-        public View(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs)
-        {
-        }
-
-        public View(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : this(context, attrs)
-        {
-        }
-
         protected View(nint javaReference, JniHandleOwnership transfer)
         {
         }
@@ -121,11 +105,7 @@ namespace Android.Views
 
         public int PaddingLeft { get; private set; }
 
-        public int PaddingTop { get; private set; }
-
         public int PaddingRight { get; private set; }
-
-        public int PaddingBottom { get; private set; }
 
         public event EventHandler Click;
 
@@ -137,9 +117,7 @@ namespace Android.Views
         public void SetPadding(int left, int top, int right, int bottom)
         {
             PaddingLeft = left;
-            PaddingTop = top;
             PaddingRight = right;
-            PaddingBottom = bottom;
         }
 
         public bool CallOnClick()
@@ -187,19 +165,7 @@ namespace Android.Views
     {
         private readonly List<View> _children = new List<View>();
 
-        public ViewGroup(Context context) : base(context)
-        {
-        }
-
         public ViewGroup(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public ViewGroup(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs)
-        {
-        }
-
-        public ViewGroup(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs)
         {
         }
 

@@ -14,16 +14,11 @@ namespace Android.Widget
 {
     public enum ToastLength
     {
-        Short = 0,
-        Long = 1
+        Short = 0
     }
 
     public class TextView : View
     {
-        public TextView(Context context) : base(context)
-        {
-        }
-
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
             Text = attrs?.GetAttributeValue(AppResources.AndroidNs, "text") ?? "";
@@ -86,18 +81,12 @@ namespace Android.Widget
 
         public enum BufferType
         {
-            Normal,
-            Spannable,
-            Editable
+            Normal
         }
     }
 
     public class Button : TextView
     {
-        public Button(Context context) : base(context)
-        {
-        }
-
         public Button(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -105,10 +94,6 @@ namespace Android.Widget
 
     public class EditText : TextView
     {
-        public EditText(Context context) : base(context)
-        {
-        }
-
         public EditText(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -117,10 +102,6 @@ namespace Android.Widget
     public class CompoundButton : Button
     {
         private bool _checked;
-
-        public CompoundButton(Context context) : base(context)
-        {
-        }
 
         public CompoundButton(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -158,10 +139,6 @@ namespace Android.Widget
 
     public class Switch : CompoundButton
     {
-        public Switch(Context context) : base(context)
-        {
-        }
-
         public Switch(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -170,10 +147,6 @@ namespace Android.Widget
     public class SeekBar : View
     {
         private int _progress;
-
-        public SeekBar(Context context) : base(context)
-        {
-        }
 
         public SeekBar(Context context, IAttributeSet attrs) : base(context, attrs)
         {
@@ -197,7 +170,7 @@ namespace Android.Widget
             if (progress != _progress)
             {
                 _progress = progress;
-                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(this, progress, fromUser));
+                ProgressChanged?.Invoke(this, new ProgressChangedEventArgs(progress, fromUser));
             }
         }
 
@@ -205,14 +178,11 @@ namespace Android.Widget
 
         public class ProgressChangedEventArgs : EventArgs
         {
-            public ProgressChangedEventArgs(SeekBar seekBar, int progress, bool fromUser)
+            public ProgressChangedEventArgs(int progress, bool fromUser)
             {
-                SeekBar = seekBar;
                 Progress = progress;
                 FromUser = fromUser;
             }
-
-            public SeekBar SeekBar { get; }
 
             public int Progress { get; }
 
@@ -222,10 +192,6 @@ namespace Android.Widget
 
     public class ImageView : View
     {
-        public ImageView(Context context) : base(context)
-        {
-        }
-
         public ImageView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -243,10 +209,6 @@ namespace Android.Widget
 
     public class LinearLayout : ViewGroup
     {
-        public LinearLayout(Context context) : base(context)
-        {
-        }
-
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -254,10 +216,6 @@ namespace Android.Widget
 
     public class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context) : base(context)
-        {
-        }
-
         public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -265,18 +223,7 @@ namespace Android.Widget
 
     public class FrameLayout : ViewGroup
     {
-        public FrameLayout(Context context) : base(context)
-        {
-        }
-
         public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-    }
-
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
     }
@@ -288,10 +235,9 @@ namespace Android.Widget
         View GetView(int position, View convertView, ViewGroup parent);
     }
 
+    /// <summary>A list view draws its rows from the adapter each time the screen is printed.</summary>
     public abstract class BaseAdapter : Java.Lang.Object, IListAdapter
     {
-        internal event EventHandler Changed;
-
         public abstract int Count { get; }
 
         public abstract long GetItemId(int position);
@@ -300,7 +246,6 @@ namespace Android.Widget
 
         public void NotifyDataSetChanged()
         {
-            Changed?.Invoke(this, EventArgs.Empty);
         }
     }
 
@@ -315,31 +260,18 @@ namespace Android.Widget
         {
         }
 
-        protected AdapterView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs)
-        {
-        }
-
         protected AdapterView(nint javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            public ItemClickEventArgs(int position)
             {
-                Parent = parent;
-                View = view;
                 Position = position;
-                Id = id;
             }
 
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
             public int Position { get; }
-
-            public long Id { get; }
         }
     }
 
@@ -358,7 +290,7 @@ namespace Android.Widget
 
         public bool PerformItemClick(int position)
         {
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, GetRow(position), position, position));
+            ItemClick?.Invoke(this, new ItemClickEventArgs(position));
             return ItemClick != null;
         }
 
@@ -383,7 +315,7 @@ namespace Android.Widget
         {
         }
 
-        public GridView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes)
+        public GridView(Context context, IAttributeSet attrs, int defStyleAttr, int defStyleRes) : base(context, attrs)
         {
         }
 
@@ -399,8 +331,6 @@ namespace Android.Widget
         {
             RequestedColumnWidth = columnWidth;
         }
-
-        public override bool OnTouchEvent(MotionEvent e) => true;
     }
 
     public class Toast : Java.Lang.Object

@@ -1,9 +1,11 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Android.BillingClient.Api;
 using Android.Host;
 using Quavivel.PasswordGenerator;
 using Quavivel.PasswordGenerator.Services;
+using Quavivel.Xamarin.Common.Android.Services;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -12,7 +14,8 @@ namespace Quavivel.Tests
 {
     /// <summary>
     /// Each test runs as a fresh install: HOME is a new temporary folder (the Personal folder is
-    /// HOME/Documents), nothing is bought, and the app starts as the device starts it.
+    /// HOME/Documents), nothing is bought, no interstitial is loaded, and the app starts as the
+    /// device starts it.
     /// </summary>
     public abstract class AppTest : IDisposable
     {
@@ -25,6 +28,11 @@ namespace Quavivel.Tests
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.DoNotVerify));
             BillingClient.ResetPurchasesForTest();
             ProductManagementService.Instance.ListOfProducts.Clear();
+            object interstitials = CrossAndroidServices.InterstitialService;
+            foreach (string field in new[] { "_ad", "_loading" })
+            {
+                interstitials.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(interstitials, null);
+            }
         }
 
         protected string Home { get; }

@@ -88,7 +88,7 @@ namespace Quavivel.Tests
             Assert.Equal(Text(device, "tvPassword"), device.Clipboard.PrimaryClip.Text);
             Assert.Equal("Password copied to the clipboard", ToastText(device));
             Assert.Equal(Color.SeaGreen, device.LastToast.View.BackgroundColor);
-            Assert.Equal(168, device.LastToast.YOffset);
+            Assert.Equal(device.Find("toolbar").Height, device.LastToast.YOffset);
 
             device.Seek("seekBar", 0);
             device.Tap("generateButton");

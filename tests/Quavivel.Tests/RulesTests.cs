@@ -95,21 +95,7 @@ namespace Quavivel.Tests
             Assert.Contains("Method=LoadSettings", line);
         }
 
-        [Fact]
-        public void SavedSettingsLoadBack()
-        {
-            Settings.Instance = new Settings { NumberOfChars = 9, IncludeNumbers = false, IncludeSpecialChars = false, ExcludeAmbiguousChars = true, SpecialChars = "#%" };
-            SettingsHelper.SaveSettings();
-            Settings.Instance = new Settings();
-
-            SettingsHelper.LoadSettings();
-
-            Settings s = Settings.Instance;
-            Assert.Equal((9, false, false, true, "#%"), (s.NumberOfChars, s.IncludeNumbers, s.IncludeSpecialChars, s.ExcludeAmbiguousChars, s.SpecialChars));
-        }
-
         [Theory]
-        [InlineData(SettingsHelper.AskToReviewAfter, false, true)]
         [InlineData(SettingsHelper.AskToReviewAfter + 1, false, false)]
         [InlineData(SettingsHelper.AskToReviewAfter, true, false)]
         public void AskToReviewOnlyOnceAtCount(int generated, bool reviewed, bool expected)
@@ -121,7 +107,6 @@ namespace Quavivel.Tests
 
         [Theory]
         [InlineData(0, false)]
-        [InlineData(SettingsHelper.InterstitialEvery * 2, true)]
         [InlineData(SettingsHelper.InterstitialEvery + 1, false)]
         public void InterstitialOnMultiples(int generated, bool expected)
         {

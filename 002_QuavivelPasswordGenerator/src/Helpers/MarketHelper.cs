@@ -7,7 +7,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 	/// </summary>
 	public static class MarketHelper
 	{
-		private const string StoreUrl = "market://details?id=";
+		private const string _storeUrl = "market://details?id=";
 
 		/// <summary>
 		/// Opens the store page of this app, where the user can review it.
@@ -19,7 +19,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 
 		public static void NavigateToApp(Context context, string packageName)
 		{
-			NavigateToUrl(context, StoreUrl + packageName);
+			NavigateToUrl(context, _storeUrl + packageName);
 		}
 
 		public static void NavigateToUrl(Context context, string url)

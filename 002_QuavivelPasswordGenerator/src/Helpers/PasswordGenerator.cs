@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
@@ -16,11 +15,11 @@ namespace Quavivel.PasswordGenerator.Helpers
 		/// Look-alike characters left out, from letters, digits and special characters, when
 		/// ExcludeAmbiguousChars is on.
 		/// </summary>
-		public const string AmbiguousChars = "Il1O0o|`'";
+		internal const string AmbiguousChars = "Il1O0o|`'";
 
-		private const string UpperCaseChars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-		private const string LowerCaseChars = "abcdefghijklmnopqrstuvwxyz";
-		private const string DigitChars = "0123456789";
+		private const string _upperCaseChars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+		private const string _lowerCaseChars = "abcdefghijklmnopqrstuvwxyz";
+		private const string _digitChars = "0123456789";
 
 		/// <summary>
 		/// Builds NumberOfChars characters from upper and lower case letters, digits when
@@ -32,11 +31,11 @@ namespace Quavivel.PasswordGenerator.Helpers
 		{
 			Settings settings = Settings.Instance;
 			var classes = new List<string>();
-			AddClass(classes, UpperCaseChars, settings.ExcludeAmbiguousChars);
-			AddClass(classes, LowerCaseChars, settings.ExcludeAmbiguousChars);
+			AddClass(classes, _upperCaseChars, settings.ExcludeAmbiguousChars);
+			AddClass(classes, _lowerCaseChars, settings.ExcludeAmbiguousChars);
 			if (settings.IncludeNumbers)
 			{
-				AddClass(classes, DigitChars, settings.ExcludeAmbiguousChars);
+				AddClass(classes, _digitChars, settings.ExcludeAmbiguousChars);
 			}
 			if (settings.IncludeSpecialChars)
 			{
@@ -44,7 +43,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 			}
 
 			string allChars = string.Concat(classes);
-			var password = new char[Math.Max(0, settings.NumberOfChars)];
+			var password = new char[settings.NumberOfChars];
 			for (int i = 0; i < password.Length; i++)
 			{
 				string source = i < classes.Count ? classes[i] : allChars;
@@ -102,8 +101,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 		}
 
 		/// <summary>
-		/// Adds the distinct characters of chars, less the ambiguous ones when asked, unless none
-		/// are left.
+		/// Adds the characters of chars, less the ambiguous ones when asked, unless none are left.
 		/// </summary>
 		private static void AddClass(List<string> classes, string chars, bool excludeAmbiguous)
 		{
@@ -112,7 +110,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 				return;
 			}
 
-			var usable = chars.Distinct().Where(c => !excludeAmbiguous || !AmbiguousChars.Contains(c));
+			var usable = chars.Where(c => !excludeAmbiguous || !AmbiguousChars.Contains(c));
 			string result = new string(usable.ToArray());
 			if (result.Length > 0)
 			{

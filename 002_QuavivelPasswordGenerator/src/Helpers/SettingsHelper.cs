@@ -19,31 +19,27 @@ namespace Quavivel.PasswordGenerator.Helpers
 		/// The review prompt comes once, when this many passwords have been generated. It is not
 		/// a multiple of InterstitialEvery, so the prompt and an interstitial never meet.
 		/// </summary>
-		public const int AskToReviewAfter = 8;
+		internal const int AskToReviewAfter = 8;
 
 		/// <summary>
 		/// An interstitial is due on every password whose count is a multiple of this.
 		/// </summary>
-		public const int InterstitialEvery = 5;
+		internal const int InterstitialEvery = 5;
 
-		private const string SettingsFileName = "settings.json";
-		private const string PasswordStatsFileName = "passwordstats.json";
+		private const string _settingsFileName = "settings.json";
+		private const string _passwordStatsFileName = "passwordstats.json";
 
 		/// <summary>
-		/// Replaces Settings.Instance with the stored settings; the password stats in memory are
-		/// kept.
+		/// Replaces Settings.Instance with the stored settings.
 		/// </summary>
 		public static void LoadSettings()
 		{
-			Settings settings = ReadFile<Settings>(SettingsFileName, "LoadSettings") ?? new Settings();
-			settings.PasswordsGenerated = Settings.Instance.PasswordsGenerated;
-			settings.Reviewed = Settings.Instance.Reviewed;
-			Settings.Instance = settings;
+			Settings.Instance = ReadFile<Settings>(_settingsFileName, "LoadSettings") ?? new Settings();
 		}
 
 		public static void SaveSettings()
 		{
-			WriteFile(SettingsFileName, Settings.Instance, "SaveSettings");
+			WriteFile(_settingsFileName, Settings.Instance, "SaveSettings");
 		}
 
 		/// <summary>
@@ -52,7 +48,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 		/// </summary>
 		public static void LoadPasswordStats()
 		{
-			PasswordStats stats = ReadFile<PasswordStats>(PasswordStatsFileName, "LoadPasswordStats") ?? new PasswordStats();
+			PasswordStats stats = ReadFile<PasswordStats>(_passwordStatsFileName, "LoadPasswordStats") ?? new PasswordStats();
 			Settings.Instance.PasswordsGenerated = stats.PasswordsGenerated;
 			Settings.Instance.Reviewed = stats.Reviewed;
 		}
@@ -62,7 +58,7 @@ namespace Quavivel.PasswordGenerator.Helpers
 			var stats = new PasswordStats();
 			stats.PasswordsGenerated = Settings.Instance.PasswordsGenerated;
 			stats.Reviewed = Settings.Instance.Reviewed;
-			WriteFile(PasswordStatsFileName, stats, "SavePasswordStats");
+			WriteFile(_passwordStatsFileName, stats, "SavePasswordStats");
 		}
 
 		/// <summary>

@@ -12,8 +12,8 @@ namespace Quavivel.PasswordGenerator.Model
 	[DataContract]
 	public class Settings
 	{
-		public const int DefaultNumberOfChars = 16;
-		public const string DefaultSpecialChars = "!@#$%^&*()-_=+[]{}?";
+		internal const int DefaultNumberOfChars = 16;
+		internal const string DefaultSpecialChars = "!@#$%^&*()-_=+[]{}?";
 
 		public Settings()
 		{
@@ -43,16 +43,6 @@ namespace Quavivel.PasswordGenerator.Model
 		public int PasswordsGenerated { get; set; }
 
 		public bool Reviewed { get; set; }
-
-		/// <summary>
-		/// The serializer runs no constructor, so the defaults are set here too; a member missing
-		/// from the file keeps its default.
-		/// </summary>
-		[OnDeserializing]
-		private void OnDeserializing(StreamingContext context)
-		{
-			SetDefaults();
-		}
 
 		private void SetDefaults()
 		{

@@ -10,8 +10,8 @@ namespace Quavivel.PasswordGenerator.Services
 	/// </summary>
 	public class LoggingService
 	{
-		private const string Tag = "LoggingService";
-		private const string ProductBuyEvent = "product_buy";
+		private const string _tag = "LoggingService";
+		private const string _productBuyEvent = "product_buy";
 
 		private LoggingService()
 		{
@@ -33,7 +33,7 @@ namespace Quavivel.PasswordGenerator.Services
 		{
 			var attributes = new Dictionary<string, string>();
 			attributes.Add("ProductId", productId);
-			Write(ProductBuyEvent, attributes);
+			Write(_productBuyEvent, attributes);
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace Quavivel.PasswordGenerator.Services
 			{
 				line += " " + string.Join("; ", attributes.Select(a => $"{a.Key}={a.Value}"));
 			}
-			Log.Info(Tag, line.ReplaceLineEndings(" "));
+			Log.Info(_tag, line.ReplaceLineEndings(" "));
 		}
 	}
 }

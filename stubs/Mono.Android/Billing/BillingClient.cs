@@ -2,7 +2,7 @@
 // client that connects, lists the store's products from the stand-in's data file
 // store-products.json (embedded in this assembly), and answers unpaid: nothing is owned and
 // every purchase attempt ends in an error, always. No network is used. Only a test's own call,
-// GrantPurchaseForTest, can make a product owned; no app code, start or device command calls it.
+// GrantPurchaseForTest (internal, seen by the test project only), can make a product owned.
 #nullable enable
 
 using System;
@@ -126,7 +126,7 @@ namespace Android.BillingClient.Api
         /// <summary>
         /// For tests only: makes a listed product owned, so that QueryPurchasesAsync reports it.
         /// </summary>
-        public static void GrantPurchaseForTest(string productId)
+        internal static void GrantPurchaseForTest(string productId)
         {
             if (!_listing.Value.Any(p => p.ProductId == productId))
                 throw new ArgumentException($"The product '{productId}' is not in the store's listing.", nameof(productId));
@@ -140,7 +140,7 @@ namespace Android.BillingClient.Api
         /// <summary>
         /// For tests only: removes every purchase granted by GrantPurchaseForTest.
         /// </summary>
-        public static void ResetPurchasesForTest()
+        internal static void ResetPurchasesForTest()
         {
             lock (_grantsLock)
             {

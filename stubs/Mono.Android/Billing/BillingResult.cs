@@ -18,7 +18,6 @@ namespace Android.BillingClient.Api
         DeveloperError = 5,
         Error = 6,
         ItemAlreadyOwned = 7,
-        ItemNotOwned = 8,
     }
 
     /// <summary>
@@ -35,8 +34,6 @@ namespace Android.BillingClient.Api
         public BillingResponseCode ResponseCode { get; }
 
         public string DebugMessage { get; }
-
-        public override string ToString() => $"{ResponseCode}: {DebugMessage}";
 
         internal static BillingResult Ok() => new BillingResult(BillingResponseCode.Ok, string.Empty);
 

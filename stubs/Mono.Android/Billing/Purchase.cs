@@ -12,7 +12,6 @@ namespace Android.BillingClient.Api
     /// </summary>
     public enum PurchaseState
     {
-        UnspecifiedState = 0,
         Purchased = 1,
         Pending = 2,
     }

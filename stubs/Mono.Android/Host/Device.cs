@@ -75,7 +75,6 @@ namespace Android.Host
             Activity previous = Activity;
             previous?.PerformPause();
             Activity activity = (Activity)Activator.CreateInstance(intent.ComponentType);
-            activity.Intent = intent;
             _stack.Add(activity);
             activity.PerformCreate();
             activity.PerformStart();

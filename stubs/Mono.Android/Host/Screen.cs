@@ -31,7 +31,8 @@ namespace Android.Host
             // A toast and an intent show once; the clipboard keeps its text.
             if (device.LastToast != null && device.LastToast != device.ToastPrinted)
             {
-                screen.AppendLine($"toast: {Row(device.LastToast.View)} at top +{device.LastToast.YOffset}");
+                Toast toast = device.LastToast;
+                screen.AppendLine($"toast: {Row(toast.View)}" + (toast.Gravity != 0 ? $" at {toast.Gravity} +{toast.YOffset}" : ""));
                 device.ToastPrinted = device.LastToast;
             }
             if (device.Clipboard.PrimaryClip != null)
