@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -19,8 +18,6 @@ namespace Quavivel.PasswordGenerator.Services
 
 		private static readonly string[] _inAppProductIds = { NoAdsProductId };
 
-		private readonly List<Product> _listOfProducts = new List<Product>();
-		private readonly List<Product> _listOfFreeProducts = new List<Product>();
 		private readonly Dictionary<string, ProductDetails> _productDetails = new Dictionary<string, ProductDetails>();
 
 		private BillingClient _billingClient;
@@ -31,14 +28,14 @@ namespace Quavivel.PasswordGenerator.Services
 
 		private ProductManagementService()
 		{
-			_listOfFreeProducts.Add(FreeProduct("com.quavivel.passwordmanager", Resource.String.passwordmanager_name, Resource.String.passwordmanager_desc));
-			_listOfFreeProducts.Add(FreeProduct("com.quavivel.alphabetmatchplus", Resource.String.alphabetmatchplus_name, Resource.String.alphabetmatchplus_desc));
-			_listOfFreeProducts.Add(FreeProduct("com.quavivel.fruitmatch", Resource.String.fruitmatch_name, Resource.String.fruitmatch_desc));
+			ListOfFreeProducts.Add(FreeProduct("com.quavivel.passwordmanager", Resource.String.passwordmanager_name, Resource.String.passwordmanager_desc));
+			ListOfFreeProducts.Add(FreeProduct("com.quavivel.alphabetmatchplus", Resource.String.alphabetmatchplus_name, Resource.String.alphabetmatchplus_desc));
+			ListOfFreeProducts.Add(FreeProduct("com.quavivel.fruitmatch", Resource.String.fruitmatch_name, Resource.String.fruitmatch_desc));
 		}
 
-		public List<Product> ListOfProducts => _listOfProducts;
+		public List<Product> ListOfProducts { get; } = new List<Product>();
 
-		public List<Product> ListOfFreeProducts => _listOfFreeProducts;
+		public List<Product> ListOfFreeProducts { get; } = new List<Product>();
 
 		/// <summary>
 		/// Connects billing; a failed connection throws InAppPurchaseException.
@@ -86,8 +83,8 @@ namespace Quavivel.PasswordGenerator.Services
 			foreach (var d in details.ProductDetails)
 				_productDetails[d.ProductId] = d;
 
-			_listOfProducts.Clear();
-			_listOfProducts.AddRange(products);
+			ListOfProducts.Clear();
+			ListOfProducts.AddRange(products);
 		}
 
 		/// <summary>
@@ -168,7 +165,7 @@ namespace Quavivel.PasswordGenerator.Services
 		/// </summary>
 		internal bool IsPurchased(string productId)
 		{
-			return _listOfProducts.Any(p => p.ProductId == productId && p.State == ProductState.Purchased);
+			return ListOfProducts.Any(p => p.ProductId == productId && p.State == ProductState.Purchased);
 		}
 
 		private BillingClient ConnectedClient()
