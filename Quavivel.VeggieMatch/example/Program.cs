@@ -1,6 +1,6 @@
 // Example: measures the two grids, touches the tiles grid, then saves the scores given as pairs of
 // tries and seconds (English, Easy) and prints the best list, which the next run reads back.
-// dotnet run --project 001_QuavivelVeggieMatch/example -- 12 40 10 55
+// dotnet run --project Quavivel.VeggieMatch/example -- 12 40 10 55
 using System;
 using System.IO;
 using Android.App;
