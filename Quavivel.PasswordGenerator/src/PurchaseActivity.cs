@@ -68,8 +68,8 @@ namespace Quavivel.PasswordGenerator
             _lvFreeProducts = FindViewById<ListView>(Resource.Id.lvFreeProducts);
             _tvLoadingMessage = FindViewById<TextView>(Resource.Id.tvLoadingMessage);
 
-            _lvInAppProducts.ItemClick += OnProdcutItemClick;
-            _lvFreeProducts.ItemClick += OnFreeProdcutItemClick;
+            _lvInAppProducts.ItemClick += OnProductItemClick;
+            _lvFreeProducts.ItemClick += OnFreeProductItemClick;
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace Quavivel.PasswordGenerator
         /// </summary>
         protected override async void OnDestroy()
         {
-            _lvInAppProducts.ItemClick -= OnProdcutItemClick;
-            _lvFreeProducts.ItemClick -= OnFreeProdcutItemClick;
+            _lvInAppProducts.ItemClick -= OnProductItemClick;
+            _lvFreeProducts.ItemClick -= OnFreeProductItemClick;
 
             await DisconnectBillingAsync();
 
@@ -146,7 +146,7 @@ namespace Quavivel.PasswordGenerator
             });
         }
 
-        private async void OnProdcutItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        private async void OnProductItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             // Rows map one to one to ListOfProducts, the same list the adapter displays, so the
             // position indexes it directly.
@@ -170,7 +170,7 @@ namespace Quavivel.PasswordGenerator
             {
 
                 Log.Debug(_tag, $"PurchaseError: {ex.PurchaseError}, Message: {ex.Message}");
-                ExceptionHelper.Publish(ex, nameof(OnProdcutItemClick));
+                ExceptionHelper.Publish(ex, nameof(OnProductItemClick));
 
                 // A user cancelling the purchase flow is logged but raises no dialog.
                 if (ex.PurchaseError != PurchaseError.UserCancelled)
@@ -190,7 +190,7 @@ namespace Quavivel.PasswordGenerator
             catch (System.Exception ex)
             {
                 Log.Debug(_tag, ex.ToString());
-                ExceptionHelper.Publish(ex, nameof(OnProdcutItemClick));
+                ExceptionHelper.Publish(ex, nameof(OnProductItemClick));
 
                 AlertDialog.Builder alert = new AlertDialog.Builder(this);
                 alert.SetTitle(product.Name);
@@ -204,7 +204,7 @@ namespace Quavivel.PasswordGenerator
             }
         }
 
-        private void OnFreeProdcutItemClick(object sender, AdapterView.ItemClickEventArgs e)
+        private void OnFreeProductItemClick(object sender, AdapterView.ItemClickEventArgs e)
         {
             try
             {
@@ -218,7 +218,7 @@ namespace Quavivel.PasswordGenerator
             }
             catch (System.Exception ex)
             {
-                ExceptionHelper.Publish(ex, nameof(OnFreeProdcutItemClick));
+                ExceptionHelper.Publish(ex, nameof(OnFreeProductItemClick));
                 // If the tapped app cannot be opened, the store page of a fixed related app opens
                 // instead.
                 MarketHelper.NavigateToApp(this, "com.quavivel.alphabetmatchplus");
