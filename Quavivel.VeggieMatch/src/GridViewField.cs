@@ -46,46 +46,45 @@ namespace Quavivel.VeggieMatch
             windowW = MeasuredWidth;
             windowH = MeasuredHeight;
 
-            int PadW = 0,
-            c = 0,
-            w = DefaultColumns,
-            h = DefaultRows;
+            int verticalPadding = 0,
+            horizontalPadding = 0,
+            columns = DefaultColumns,
+            rows = DefaultRows;
 
             // In landscape the longer side takes the rows, so 4x6 becomes 6 columns by 4 rows.
             if (windowW > windowH)
             {
-                w = DefaultRows;
-                h = DefaultColumns;
+                columns = DefaultRows;
+                rows = DefaultColumns;
             }
-            CardWidth = windowW / w;
+            CardWidth = windowW / columns;
 
             // The card side is the smaller of the per-column width and per-row height, so all rows
             // fit. At 1920x1080 it is min(1920/6, 1080/4) = 270.
-            if (windowH / h < CardWidth)
+            if (windowH / rows < CardWidth)
             {
-                CardWidth = windowH / h;
+                CardWidth = windowH / rows;
             }
 
-            c = (MeasuredWidth - (CardWidth * w)) / 2;
+            horizontalPadding = (MeasuredWidth - (CardWidth * columns)) / 2;
 
-            // Takes back (w+1)*2 pixels from each side only when the padding can absorb it, so it
-            // never goes negative. Example: (1920-6*270)/2 = 150, less 14 gives 136.
-            if ((c > ((w + 1) * 2)))
+            // Takes back (columns+1)*2 pixels from each side only when the padding can absorb it, so
+            // it never goes negative. Example: (1920-6*270)/2 = 150, less 14 gives 136.
+            if (horizontalPadding > (columns + 1) * 2)
             {
-                c -= ((w + 1) * 2);
+                horizontalPadding -= (columns + 1) * 2;
             }
 
-            SetPadding(c, PadW, c, PadW);
+            SetPadding(horizontalPadding, verticalPadding, horizontalPadding, verticalPadding);
             SetColumnWidth(CardWidth);
 
             // Set after the column width, from the swapped count.
-            NumColumns = w;
+            NumColumns = columns;
         }
 
         public override bool OnTouchEvent(MotionEvent e)
         {
-            bool result = base.OnTouchEvent(e);
-            return result;
+            return base.OnTouchEvent(e);
         }
     }
 }

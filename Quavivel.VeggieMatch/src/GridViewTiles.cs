@@ -48,14 +48,14 @@ namespace Quavivel.VeggieMatch
                 CardWidth = windowH / DefaultRows;
             }
 
-            int PadW = 0, c = (MeasuredWidth - (CardWidth * DefaultColumns)) / 2;
+            int verticalPadding = 0, horizontalPadding = (MeasuredWidth - (CardWidth * DefaultColumns)) / 2;
 
-            if (c > ((DefaultColumns + 1) * 2))
+            if (horizontalPadding > (DefaultColumns + 1) * 2)
             {
-                c -= ((DefaultColumns + 1) * 2);
+                horizontalPadding -= (DefaultColumns + 1) * 2;
             }
 
-            SetPadding(c, PadW, c, PadW);
+            SetPadding(horizontalPadding, verticalPadding, horizontalPadding, verticalPadding);
             SetColumnWidth(CardWidth);
 
             NumColumns = DefaultColumns;
@@ -63,7 +63,7 @@ namespace Quavivel.VeggieMatch
 
         public override bool OnTouchEvent(MotionEvent e)
         {
-            bool result = base.OnTouchEvent(e);
+            base.OnTouchEvent(e);
             // Fires a click for every touch event, including moves and lifts.
             CallOnClick();
             // Returning false on a down means the view gets no further events from that gesture.
