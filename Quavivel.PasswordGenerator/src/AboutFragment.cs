@@ -29,9 +29,9 @@ namespace Quavivel.PasswordGenerator
         /// </summary>
         private static string AppVersion = string.Empty;
 
-        Android.Views.View _view;
-        Android.Widget.TextView _tvVersion;
-        Android.Widget.Button _btnWatchAd;
+        View _view;
+        TextView _tvVersion;
+        Button _btnWatchAd;
 
         AdView _adView;
 
@@ -75,8 +75,7 @@ namespace Quavivel.PasswordGenerator
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            var itemId = item.ItemId;
-            switch (itemId)
+            switch (item.ItemId)
             {
                 case Resource.Id.watch_ad:
                     {

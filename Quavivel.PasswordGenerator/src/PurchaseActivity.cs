@@ -212,7 +212,7 @@ namespace Quavivel.PasswordGenerator
 
                 var product = productAdapter[e.Position];
 
-                Helpers.MarketHelper.NavigateToApp(this, product.ProductId);
+                MarketHelper.NavigateToApp(this, product.ProductId);
 
                 _loggingService.TrackProductBuyEvent(product.Name);
             }
@@ -229,8 +229,7 @@ namespace Quavivel.PasswordGenerator
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            int itemId = item.ItemId;
-            switch (itemId)
+            switch (item.ItemId)
             {
                 case Resource.Id.restore_licenses:
                     {

@@ -19,7 +19,7 @@ namespace Quavivel.PasswordGenerator
 	{
 		#region Variables
 
-		Android.Views.View _view;
+		View _view;
 
 		private Switch _switchIncludeNumbers;
 		private Switch _switchIncludeSpecialChars;
@@ -68,8 +68,7 @@ namespace Quavivel.PasswordGenerator
 
 		public override bool OnOptionsItemSelected(IMenuItem item)
 		{
-			var itemId = item.ItemId;
-			switch (itemId)
+			switch (item.ItemId)
 			{
 				case Resource.Id.save_settings:
 					{
