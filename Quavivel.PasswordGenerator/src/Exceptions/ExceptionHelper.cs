@@ -16,19 +16,17 @@ namespace Quavivel.PasswordGenerator.Exceptions
 
         public static void Publish(System.Exception e, string method)
         {
-            IDictionary<string, string> attributes = null;
-
             try
             {
                 // Capacity 4 covers the three fixed keys plus ErrorNumber for BaseException.
-                attributes = new Dictionary<string, string>(4);
+                IDictionary<string, string> attributes = new Dictionary<string, string>(4);
                 attributes.Add("Method", method);
                 attributes.Add("Message", e.Message);
                 attributes.Add("Exception", e.ToString());
 
-                if (e is BaseException)
+                if (e is BaseException baseException)
                 {
-                    attributes.Add("ErrorNumber", ((BaseException)e).ErrorNumber.ToString());
+                    attributes.Add("ErrorNumber", baseException.ErrorNumber.ToString());
                 }
 
                 _logging.TrackException(ExceptionHelper.Exception, attributes);

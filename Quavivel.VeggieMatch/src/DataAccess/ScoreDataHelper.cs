@@ -27,13 +27,11 @@ namespace Quavivel.VeggieMatch.DataAccess
 
         internal List<Score> GetBestScores(GameLanguage language, DifficultyLevel level)
         {
-            List<Score> result = null;
-
             String key = Score.GetKey(language, level);
 
             // A cached list is returned by reference, so SaveScore changes it in place and callers
             // see the update.
-            if (!Scores.TryGetValue(key, out result))
+            if (!Scores.TryGetValue(key, out List<Score> result))
             {
                 result = ReadScores(language, level);
                 Scores.Add(key, result);
@@ -102,7 +100,7 @@ namespace Quavivel.VeggieMatch.DataAccess
                 if (newScore.NumberOfTries <= bestScores[i].NumberOfTries)
                 {
                     // Equal tries but a longer time keeps looking further down the list.
-                    if ((newScore.NumberOfTries == bestScores[i].NumberOfTries && newScore.SecondsPlayed > bestScores[i].SecondsPlayed))
+                    if (newScore.NumberOfTries == bestScores[i].NumberOfTries && newScore.SecondsPlayed > bestScores[i].SecondsPlayed)
                     {
                         continue;
                     }
@@ -124,7 +122,7 @@ namespace Quavivel.VeggieMatch.DataAccess
             }
 
             // Make sure that the amount of stored scores is not greater than the expected one.
-            // If it is then remove all the scores which are after the expecteed amount of results
+            // If it is then remove all the scores which are after the expected amount of results
             if (bestScores.Count > Config.MaxBestScoresToStore)
             {
                 // Walks down from the end so each RemoveAt drops the current last item, trimming
