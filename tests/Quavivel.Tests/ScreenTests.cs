@@ -12,8 +12,8 @@ using Xunit;
 
 namespace Quavivel.Tests
 {
-    /// <summary>The app's jobs, driven through the device as a user would.</summary>
-    public class JobTests : AppTest
+    /// <summary>The app's screens, driven through the device as a user would.</summary>
+    public class ScreenTests : AppTest
     {
         private static string Text(Device device, string id) => device.Find<TextView>(id).Text;
 
